@@ -4,6 +4,8 @@ using System.Collections.Generic;
 [System.Serializable]
 public partial class DemoBehaviourUnityScript : UnityEngine.MonoBehaviour
 {
+    public List<string> wishlist;
+    public List<UnityEngine.Vector2> points;
     public DemoBehaviourUnityScript()
     {
         // Both lists start empty, never null, so items can be added without null checks.

@@ -2,6 +2,8 @@ using System;
 [System.Serializable]
 public partial class RotateParticles : UnityEngine.MonoBehaviour
 {
+    public float magicParticlesRotation;
+    public float mprSpeed;
     public RotateParticles()
     {
         this.magicParticlesRotation = 10f;
